@@ -5,11 +5,12 @@ using Java.Interop;
 
 namespace Device.Scanner {
 	/// <summary>
-	/// DoNotGenerateAcw tells the build not to emit a Java wrapper for this type. It binds to the
-	/// existing Java interface device/scanner/IScannerService, so the path in the first argument
-	/// must match that interface exactly.
+	/// Binds this interface to the Java interface device/scanner/IScannerService. The third
+	/// Register argument names Device.Scanner.IScannerServiceInvoker as the managed type that wraps
+	/// a Java object implementing it. Moving or renaming that type breaks the binding, because the
+	/// runtime finds it by that string.
 	/// </summary>
-	[Android.Runtime.Register ("device/scanner/IScannerService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("device/scanner/IScannerService", "", "Device.Scanner.IScannerServiceInvoker")]
 	public interface IScannerService : global::Android.OS.IInterface
 	{
 		/// <summary>

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Device.Scanner
 {
-    [Register("device/scanner/ScannerService", DoNotGenerateAcw = true)]
     public partial class ScannerService : global::Device.Scanner.ScannerServiceStub
     {
         private static IntPtr n_ADecodeGetModuleVersion(IntPtr jnienv, IntPtr native__this)

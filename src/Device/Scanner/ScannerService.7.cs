@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Device.Scanner
 {
-	[global::Android.Runtime.Register("device/scanner/ScannerService", DoNotGenerateAcw=true)]
 	public partial class ScannerService : global::Device.Scanner.ScannerServiceStub
 	{
 		[global::Android.Runtime.Register("aDecodeSymGetRedundancy", "(I)I", "GetADecodeSymGetRedundancy_IHandler")]

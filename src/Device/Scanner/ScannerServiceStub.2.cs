@@ -6,50 +6,7 @@ using Android.Util;
 
 namespace Device.Scanner
 {
-	[global::Android.Runtime.RegisterAttribute ("device/scanner/IScannerService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class ScannerServiceStub : global::Android.OS.Binder, global::Device.Scanner.IScannerService {
-		static Delegate cb_aDecodeGetPowerSaveMode;
-		static Delegate cb_aDecodeGetPowerSaveTimeOut;
-		static Delegate cb_aDecodeGetPrefix;
-		static Delegate cb_aDecodeGetPrefixEnable;
-		static Delegate cb_aDecodeGetResult_Ldevice_scanner_DecodeResult_;
-		static Delegate cb_aDecodeGetResultAimIdEnable;
-		static Delegate cb_aDecodeGetResultSymIdEnable;
-		static Delegate cb_aDecodeGetResultType;
-		static Delegate cb_aDecodeGetScanImageMode;
-		static Delegate cb_aDecodeGetSupport2D;
-		static Delegate cb_aDecodeGetTerminator;
-		static Delegate cb_aDecodeGetTriggerEnable;
-		static Delegate cb_aDecodeGetTriggerInterval;
-		static Delegate cb_aDecodeGetTriggerMode;
-		static Delegate cb_aDecodeGetTriggerTimeout;
-		static Delegate cb_aDecodeGetVibratorEnable;
-		static Delegate cb_aDecodeGetVibratorFailInterval;
-		static Delegate cb_aDecodeGetVibratorSuccessInterval;
-		static Delegate cb_aDecodeImageCapture_arrayB;
-		static Delegate cb_aDecodeImageCaptureGetHeight;
-		static Delegate cb_aDecodeImageCaptureGetWidth;
-		static Delegate cb_aDecodeImageGetLightMode;
-		static Delegate cb_aDecodeImageSetLightMode_I;
-		static Delegate cb_aDecodeImageStreamGetHeight;
-		static Delegate cb_aDecodeImageStreamGetWidth;
-		static Delegate cb_aDecodeImageStreamInit;
-		static Delegate cb_aDecodeImageStreamRead_arrayB;
-		static Delegate cb_aDecodeImageStreamStart;
-		static Delegate cb_aDecodeImageStreamStop;
-		static Delegate cb_aDecodeOemInit;
-		static Delegate cb_aDecodeSetAimOn_I;
-		static Delegate cb_aDecodeSetBeepEnable_I;
-		static Delegate cb_aDecodeSetBeepFailFile_Ljava_lang_String_;
-		static Delegate cb_aDecodeSetBeepSuccessFile_Ljava_lang_String_;
-		static Delegate cb_aDecodeSetBidirectionalMode_I;
-		static Delegate cb_aDecodeSetCenterWindowEnable_I;
-		static Delegate cb_aDecodeSetClockMode24Mhz_I;
-		static Delegate cb_aDecodeSetDecodeDelay_I;
-		static Delegate cb_aDecodeSetDecodeEnable_I;
-		static Delegate cb_aDecodeSetDecodeMode_I;
-		static Delegate cb_aDecodeSetDefaultAll;
-		static Delegate cb_aDecodeSetDefaultEnable_I;
 
 		static int n_ADecodeGetPowerSaveMode (IntPtr jnienv, IntPtr native__this)
 		{

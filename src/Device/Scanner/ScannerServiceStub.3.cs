@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Device.Scanner {
-	[global::Android.Runtime.Register ("device/scanner/IScannerService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class ScannerServiceStub : global::Android.OS.Binder, global::Device.Scanner.IScannerService {
 		/// <summary>
 		/// This getter and the n_ method under it are the pattern that every call below repeats.

@@ -3,7 +3,6 @@ using Android.OS;
 
 namespace Device.Scanner
 {
-	[Android.Runtime.Register("device/scanner/IScannerService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class ScannerServiceStub : Android.OS.Binder, Device.Scanner.IScannerService
 	{
 		/// <summary>

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Device.Scanner {
 	public abstract partial class ScannerServiceStub : global::Android.OS.Binder, global::Device.Scanner.IScannerService {
 		public partial class Proxy : global::Java.Lang.Object, global::Device.Scanner.IScannerService {
-			static IntPtr id_aDecodeSymSetSymId_IC;
 			[Register ("aDecodeSymSetSymId", "(IC)V", "GetADecodeSymSetSymId_ICHandler")]
 			public virtual unsafe void ADecodeSymSetSymId (int p0, char p1)
 			{
@@ -31,7 +30,6 @@ namespace Device.Scanner {
 				}
 			}
 
-			static Delegate cb_aRegisterDecodeImageCallback_Ldevice_scanner_IImageCallback_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Called by the runtime through the name in the Register attribute when Java needs a
@@ -61,7 +59,6 @@ namespace Device.Scanner {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_aRegisterDecodeImageCallback_Ldevice_scanner_IImageCallback_;
 			/// <summary>
 			/// The signature string must match the Java method exactly, since it is used to resolve
 			/// the method ID; a mismatch makes the lookup fail.
@@ -86,7 +83,6 @@ namespace Device.Scanner {
 				}
 			}
 
-			static Delegate cb_aUnregisterDecodeImageCallback_Ldevice_scanner_IImageCallback_;
 #pragma warning disable 0169
 			static Delegate GetAUnregisterDecodeImageCallback_Ldevice_scanner_IImageCallback_Handler ()
 			{
@@ -104,7 +100,6 @@ namespace Device.Scanner {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_aUnregisterDecodeImageCallback_Ldevice_scanner_IImageCallback_;
 			[Register ("aUnregisterDecodeImageCallback", "(Ldevice/scanner/IImageCallback;)Z", "GetAUnregisterDecodeImageCallback_Ldevice_scanner_IImageCallback_Handler")]
 			public virtual unsafe bool AUnregisterDecodeImageCallback (global::Device.Scanner.IImageCallback p0)
 			{
@@ -123,7 +118,6 @@ namespace Device.Scanner {
 				}
 			}
 
-			static Delegate cb_asBinder;
 #pragma warning disable 0169
 			static Delegate GetAsBinderHandler ()
 			{
@@ -141,7 +135,6 @@ namespace Device.Scanner {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_asBinder;
 			[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
 			public virtual unsafe global::Android.OS.IBinder AsBinder ()
 			{

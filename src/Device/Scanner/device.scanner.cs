@@ -5,7 +5,6 @@ using System;
 namespace Device.Scanner
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='device.scanner']/class[@name='IScannerService.Stub']"
-	[global::Android.Runtime.Register ("device/scanner/IScannerService$Stub", DoNotGenerateAcw=true)]
 	public unsafe abstract partial class ScannerServiceStub : global::Android.OS.Binder, global::Device.Scanner.IScannerService
 	{
 		internal static new IntPtr class_ref {
