@@ -37,7 +37,6 @@ namespace Device.Scanner {
 		/// Holds the callback delegate in a static field so the garbage collector never reclaims it
 		/// while Java keeps a pointer to it.
 		/// </summary>
-		static Delegate cb_aDecodeGetVibratorEnable;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is created once and reused, so every registration gets the same instance
@@ -57,7 +56,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeGetVibratorEnable;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeGetVibratorEnable' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeGetVibratorEnable", "()I", "GetADecodeGetVibratorEnableHandler")]
 		public unsafe override int ADecodeGetVibratorEnable ()
@@ -74,7 +72,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeGetVibratorFailInterval;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetVibratorFailIntervalHandler ()
 		{
@@ -90,7 +87,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeGetVibratorFailInterval;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeGetVibratorFailInterval' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeGetVibratorFailInterval", "()I", "GetADecodeGetVibratorFailIntervalHandler")]
 		public unsafe override int ADecodeGetVibratorFailInterval ()
@@ -107,7 +103,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeGetVibratorSuccessInterval;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetVibratorSuccessIntervalHandler ()
 		{
@@ -123,7 +118,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeGetVibratorSuccessInterval;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeGetVibratorSuccessInterval' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeGetVibratorSuccessInterval", "()I", "GetADecodeGetVibratorSuccessIntervalHandler")]
 		public unsafe override int ADecodeGetVibratorSuccessInterval ()
@@ -140,7 +134,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageCapture_arrayB;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageCapture_arrayBHandler ()
 		{
@@ -168,7 +161,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageCapture_arrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageCapture' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("aDecodeImageCapture", "([B)I", "GetADecodeImageCapture_arrayBHandler")]
 		public unsafe override int ADecodeImageCapture (byte[] p0)
@@ -203,7 +195,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageCaptureGetHeight;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageCaptureGetHeightHandler ()
 		{
@@ -219,7 +210,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageCaptureGetHeight;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageCaptureGetHeight' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeImageCaptureGetHeight", "()I", "GetADecodeImageCaptureGetHeightHandler")]
 		public unsafe override int ADecodeImageCaptureGetHeight ()
@@ -236,7 +226,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageCaptureGetWidth;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageCaptureGetWidthHandler ()
 		{
@@ -252,7 +241,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageCaptureGetWidth;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageCaptureGetWidth' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeImageCaptureGetWidth", "()I", "GetADecodeImageCaptureGetWidthHandler")]
 		public unsafe override int ADecodeImageCaptureGetWidth ()
@@ -269,7 +257,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageGetLightMode;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageGetLightModeHandler ()
 		{
@@ -285,7 +272,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageGetLightMode;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageGetLightMode' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeImageGetLightMode", "()I", "GetADecodeImageGetLightModeHandler")]
 		public unsafe override int ADecodeImageGetLightMode ()
@@ -302,7 +288,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageSetLightMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageSetLightMode_IHandler ()
 		{
@@ -322,7 +307,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageSetLightMode_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageSetLightMode' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("aDecodeImageSetLightMode", "(I)V", "GetADecodeImageSetLightMode_IHandler")]
 		public unsafe override void ADecodeImageSetLightMode (int p0)
@@ -342,7 +326,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageStreamGetHeight;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamGetHeightHandler ()
 		{
@@ -358,7 +341,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageStreamGetHeight;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageStreamGetHeight' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeImageStreamGetHeight", "()I", "GetADecodeImageStreamGetHeightHandler")]
 		public unsafe override int ADecodeImageStreamGetHeight ()
@@ -375,7 +357,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageStreamGetWidth;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamGetWidthHandler ()
 		{
@@ -391,7 +372,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageStreamGetWidth;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageStreamGetWidth' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeImageStreamGetWidth", "()I", "GetADecodeImageStreamGetWidthHandler")]
 		public unsafe override int ADecodeImageStreamGetWidth ()
@@ -408,7 +388,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageStreamInit;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamInitHandler ()
 		{
@@ -428,7 +407,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageStreamInit;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageStreamInit' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeImageStreamInit", "()V", "GetADecodeImageStreamInitHandler")]
 		public unsafe override void ADecodeImageStreamInit ()
@@ -445,7 +423,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageStreamRead_arrayB;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamRead_arrayBHandler ()
 		{
@@ -471,7 +448,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageStreamRead_arrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageStreamRead' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("aDecodeImageStreamRead", "([B)I", "GetADecodeImageStreamRead_arrayBHandler")]
 		public unsafe override int ADecodeImageStreamRead (byte[] p0)
@@ -501,7 +477,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageStreamStart;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamStartHandler ()
 		{
@@ -517,7 +492,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageStreamStart;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageStreamStart' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeImageStreamStart", "()V", "GetADecodeImageStreamStartHandler")]
 		public unsafe override void ADecodeImageStreamStart ()
@@ -534,7 +508,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeImageStreamStop;
 #pragma warning disable 0169
 		static Delegate GetADecodeImageStreamStopHandler ()
 		{
@@ -550,7 +523,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeImageStreamStop;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeImageStreamStop' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeImageStreamStop", "()V", "GetADecodeImageStreamStopHandler")]
 		public unsafe override void ADecodeImageStreamStop ()
@@ -567,7 +539,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeOemInit;
 #pragma warning disable 0169
 		static Delegate GetADecodeOemInitHandler ()
 		{
@@ -583,7 +554,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeOemInit;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeOemInit' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("aDecodeOemInit", "()V", "GetADecodeOemInitHandler")]
 		public unsafe override void ADecodeOemInit ()
@@ -600,7 +570,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeSetAimOn_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimOn_IHandler ()
 		{
@@ -619,7 +588,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeSetAimOn_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeSetAimOn' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("aDecodeSetAimOn", "(I)V", "GetADecodeSetAimOn_IHandler")]
 		public unsafe override void ADecodeSetAimOn (int p0)
@@ -637,7 +605,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeSetBeepEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepEnable_IHandler ()
 		{
@@ -656,7 +623,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeSetBeepEnable_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeSetBeepEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("aDecodeSetBeepEnable", "(I)V", "GetADecodeSetBeepEnable_IHandler")]
 		public unsafe override void ADecodeSetBeepEnable (int p0)
@@ -674,7 +640,6 @@ namespace Device.Scanner {
 			}
 		}
 
-		static Delegate cb_aDecodeSetBeepFailFile_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepFailFile_Ljava_lang_String_Handler ()
 		{
@@ -693,7 +658,6 @@ namespace Device.Scanner {
 		}
 
 #pragma warning restore 0169
-		IntPtr id_aDecodeSetBeepFailFile_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.scanner']/class[@name='ScannerService']/method[@name='aDecodeSetBeepFailFile' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("aDecodeSetBeepFailFile", "(Ljava/lang/String;)V", "GetADecodeSetBeepFailFile_Ljava_lang_String_Handler")]
 		public unsafe override void ADecodeSetBeepFailFile (string p0)

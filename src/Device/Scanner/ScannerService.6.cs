@@ -597,11 +597,6 @@ namespace Device.Scanner {
 		}
 
 		/// <summary>
-		/// Cache for the trigger-timeout callback delegate. Like the other cb_ fields, it must stay
-		/// reachable while Java can call back.
-		/// </summary>
-		static Delegate cb_aDecodeSetTriggerTimeout_I;
-		/// <summary>
 		/// Same pattern as the other handlers: the delegate is built on first request and reused
 		/// afterwards.
 		/// </summary>

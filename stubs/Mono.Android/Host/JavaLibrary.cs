@@ -53,6 +53,7 @@ namespace StandIn {
 			JavaVM.DefineInterface ("android/os/Parcelable$Creator")
 				.Method ("createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", null);
 			DefineParcel ();
+			Binders.Define ();
 			JavaVM.DefineClass ("android/os/WorkSource")
 				.Method ("<init>", "()V", (self, a) => null);
 

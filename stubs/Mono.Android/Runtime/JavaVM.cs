@@ -89,6 +89,11 @@ namespace Android.Runtime {
 			return this;
 		}
 
+		public object CallStatic (string name, string signature, params object[] args)
+		{
+			return JavaVM.CallStatic (JavaVM.GetMethod (Handle, name, signature, true), args);
+		}
+
 		public IEnumerable<JavaClass> SelfAndSupers ()
 		{
 			for (var c = this; c != null; c = c.Super)
@@ -377,7 +382,7 @@ namespace Android.Runtime {
 
 		static MethodInfo Overridden (MethodInfo method)
 		{
-			if (method.GetBaseDefinition () == method)
+			if (method.GetBaseDefinition ().MethodHandle == method.MethodHandle || method.DeclaringType.BaseType == null)
 				return null;
 			var types = method.GetParameters ().Select (p => p.ParameterType).ToArray ();
 			return method.DeclaringType.BaseType.GetMethod (method.Name, Instance, null, types, null);
