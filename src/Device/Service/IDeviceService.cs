@@ -15,42 +15,6 @@ namespace Device.Service
         /// calls. Both start null or zero, are filled on first use, and are shared by every Proxy
         /// instance.
         /// </summary>
-        static Delegate cb_getChargingBackupBatteryFromMainBatteryFlag;
-        static IntPtr id_getChargingBackupBatteryFromMainBatteryFlag;
-        static Delegate cb_getChargingMainBatteryFromUsbFlag;
-        static IntPtr id_getChargingMainBatteryFromUsbFlag;
-        static Delegate cb_getCriticalBatteryWarningLevel;
-        static IntPtr id_getCriticalBatteryWarningLevel;
-        static Delegate cb_getCustomerMfgStringData;
-        static IntPtr id_getCustomerMfgStringData;
-        static Delegate cb_getDeviceName;
-        static IntPtr id_getDeviceName;
-        static Delegate cb_getDisplayType;
-        static IntPtr id_getDisplayType;
-        static Delegate cb_getExpansion3p3vPower;
-        static IntPtr id_getExpansion3p3vPower;
-        static Delegate cb_getExpansion5vPower;
-        static IntPtr id_getExpansion5vPower;
-        static Delegate cb_getExpansionGpio;
-        static IntPtr id_getExpansionGpio;
-        static Delegate cb_getGpsAntennaOperation;
-        static Delegate cb_setGpsAntennaOperation_I;
-        static IntPtr id_getGpsAntennaOperation;
-        static IntPtr id_setGpsAntennaOperation_I;
-        static Delegate cb_getGpsPower;
-        static IntPtr id_getGpsPower;
-        static Delegate cb_getGpsStatus;
-        static IntPtr id_getGpsStatus;
-        static Delegate cb_getGpsType;
-        static IntPtr id_getGpsType;
-        static Delegate cb_getHardwareRevision;
-        static IntPtr id_getHardwareRevision;
-        static Delegate cb_getInterfaceDescriptor;
-        static IntPtr id_getInterfaceDescriptor;
-        static Delegate cb_getKernelImageVersion;
-        static IntPtr id_getKernelImageVersion;
-        static Delegate cb_getKernelVersion;
-        static IntPtr id_getKernelVersion;
         static Delegate cb_getKeyboardBacklightEnabled;
         static Delegate cb_setKeyboardBacklightEnabled_Z;
         static IntPtr id_getKeyboardBacklightEnabled;
