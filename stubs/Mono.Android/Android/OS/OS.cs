@@ -53,6 +53,13 @@ namespace Android.OS {
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// A binder token, such as the one a wake lock is held by.
+		public Binder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, "()V");
+		}
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
