@@ -49,6 +49,14 @@ namespace Android.OS.Tests {
 			Assert.False (permissions.CheckPermission ("android.permission.CAMERA", 0, 10043));
 		}
 
+		[Fact]
+		public void InvokerRejectsAnObjectThatIsNotAPowerManager ()
+		{
+			var notPower = new Device.Scanner.DecodeResult ();
+			var e = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IPowerManager> (notPower.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+			Assert.Contains ("android.os.IPowerManager", e.Message);
+		}
+
 		class OwnPowerManager : PowerManagerStub {
 			public long SleptAt = -1;
 			public override bool IsScreenOn => SleptAt < 0;

@@ -53,7 +53,12 @@ namespace Java.Lang {
 			if (type.IsInstanceOfType (o.Peer))
 				return o.Peer;
 			var wrapper = JavaValue.WrapperType (o.Class, type);
-			return Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			try {
+				return Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 
 		public void Dispose ()
