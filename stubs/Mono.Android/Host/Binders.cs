@@ -58,6 +58,11 @@ namespace StandIn {
 				});
 		}
 
+		static JavaObject Obtain ()
+		{
+			return (JavaObject) JavaVM.FindClass ("android/os/Parcel").CallStatic ("obtain", "()Landroid/os/Parcel;");
+		}
+
 		static string Text (object javaString)
 		{
 			return (string) ((JavaObject) javaString)?.Value;
@@ -91,7 +96,7 @@ namespace StandIn {
 		// A parcel for the other process, whose local binders become proxy binders.
 		static JavaObject Cross (JavaObject parcel)
 		{
-			var copy = (JavaObject) JavaVM.FindClass ("android/os/Parcel").CallStatic ("obtain", "()Landroid/os/Parcel;");
+			var copy = Obtain ();
 			if (parcel != null)
 				foreach (var item in JavaLibrary.Data (parcel).Items)
 					JavaLibrary.Data (copy).Write (ProxyFor (item));
@@ -167,9 +172,8 @@ namespace StandIn {
 				var r = methods [i];
 				int code = i + 1;
 				proxy.Method (r.Name, r.Signature, (self, a) => {
-					var parcel = JavaVM.FindClass ("android/os/Parcel");
-					var data = (JavaObject) parcel.CallStatic ("obtain", "()Landroid/os/Parcel;");
-					var reply = (JavaObject) parcel.CallStatic ("obtain", "()Landroid/os/Parcel;");
+					var data = Obtain ();
+					var reply = Obtain ();
 					JavaLibrary.Data (data).Write (JavaValue.String (descriptor));
 					var types = Signature.Parameters (r.Signature);
 					for (int k = 0; k < types.Count; k++)
@@ -213,7 +217,7 @@ namespace StandIn {
 				parcel.Write (o?.Call ("asBinder", "()Landroid/os/IBinder;"));
 			else if (IsParcelable (type)) {
 				parcel.Write (o != null);
-				var copy = JavaVM.FindClass ("android/os/Parcel").CallStatic ("obtain", "()Landroid/os/Parcel;");
+				var copy = Obtain ();
 				o?.Call ("writeToParcel", "(Landroid/os/Parcel;I)V", copy, 0);
 				parcel.Write (copy);
 			} else

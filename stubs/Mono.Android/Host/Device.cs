@@ -52,10 +52,15 @@ namespace StandIn {
 		}
 
 		// An image of the presented barcode: 8 columns a byte of its text, one bit a column (0 black, 255 white).
-		static byte[] Image (out int width)
+		static int ImageWidth ()
+		{
+			return Encoding.UTF8.GetByteCount (PresentedText ?? "") * 8;
+		}
+
+		static byte[] Image ()
 		{
 			var bytes = Encoding.UTF8.GetBytes (PresentedText ?? "");
-			width = bytes.Length * 8;
+			int width = bytes.Length * 8;
 			var image = new byte [width * ImageRows];
 			for (int x = 0; x < width; x++)
 				for (int y = 0; y < ImageRows; y++)
@@ -65,7 +70,7 @@ namespace StandIn {
 
 		static int CopyImage (object buffer)
 		{
-			var image = Image (out _);
+			var image = Image ();
 			var target = (byte[]) ((JavaObject) buffer).Value;
 			int count = Math.Min (image.Length, target.Length);
 			Array.Copy (image, target, count);
@@ -120,7 +125,7 @@ namespace StandIn {
 					state ["result"] = PresentedText == null ? null : (PresentedText, PresentedSymbology);
 					if (PresentedText != null)
 						foreach (var callback in Callbacks (self).ToList ())
-							callback.Call ("onImageTaken", "([B)V", JavaValue.Array ("[B", Image (out _)));
+							callback.Call ("onImageTaken", "([B)V", JavaValue.Array ("[B", Image ()));
 					return null;
 				})
 				.Method ("aDecodeGetResult", "(Ldevice/scanner/DecodeResult;)V", (self, a) => {
@@ -137,9 +142,9 @@ namespace StandIn {
 					return null;
 				})
 				.Method ("aDecodeImageCapture", "([B)I", (self, a) => CopyImage (a [0]))
-				.Method ("aDecodeImageCaptureGetWidth", "()I", (self, a) => { Image (out int width); return width; })
+				.Method ("aDecodeImageCaptureGetWidth", "()I", (self, a) => ImageWidth ())
 				.Method ("aDecodeImageCaptureGetHeight", "()I", (self, a) => ImageRows)
-				.Method ("aDecodeImageStreamGetWidth", "()I", (self, a) => { Image (out int width); return width; })
+				.Method ("aDecodeImageStreamGetWidth", "()I", (self, a) => ImageWidth ())
 				.Method ("aDecodeImageStreamGetHeight", "()I", (self, a) => ImageRows)
 				.Method ("aDecodeImageStreamStart", "()V", (self, a) => State (self) ["streaming"] = true)
 				.Method ("aDecodeImageStreamStop", "()V", (self, a) => State (self) ["streaming"] = false)
@@ -193,8 +198,11 @@ namespace StandIn {
 						}
 						if (m.Name == "toggleBrightness")
 							Properties ["Brightness"] = !(Properties.GetValueOrDefault ("Brightness") is true);
-						else
-							Properties [name] = a [a.Length == 3 ? 1 : 0] is JavaObject o && o.Value is byte[] ? JavaLibrary.CopyOf (o) : a [a.Length == 3 ? 1 : 0];
+						else {
+							// reboot (confirm, reason, wait) keeps its reason; every other setter its one argument.
+							var value = a [a.Length == 3 ? 1 : 0];
+							Properties [name] = value is JavaObject o && o.Value is byte[] ? JavaLibrary.CopyOf (o) : value;
+						}
 						return returns == "Z" ? true : null;
 					}
 				});

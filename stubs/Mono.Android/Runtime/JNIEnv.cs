@@ -172,15 +172,6 @@ namespace Android.Runtime {
 
 		// Instance creation
 
-		static unsafe JValue[] Copy (JValue* args, string signature)
-		{
-			int count = Signature.Parameters (signature).Count;
-			var copy = new JValue [count];
-			for (int i = 0; i < count; i++)
-				copy [i] = args [i];
-			return copy;
-		}
-
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters)
 		{
 			return new JavaObject (JavaVM.ClassFor (type)).Handle;
