@@ -23,7 +23,7 @@ namespace StandIn {
 					self ["mOwner"] = a [0];
 					return self ["mDescriptor"] = a [1];
 				})
-				.Method ("queryLocalInterface", "(Ljava/lang/String;)Landroid/os/IInterface;", (self, a) => Text (self ["mDescriptor"]) == Text (a [0]) ? self ["mOwner"] : null)
+				.Method ("queryLocalInterface", "(Ljava/lang/String;)Landroid/os/IInterface;", (self, a) => JavaLibrary.Text (self ["mDescriptor"]) == JavaLibrary.Text (a [0]) ? self ["mOwner"] : null)
 				.Method ("getInterfaceDescriptor", "()Ljava/lang/String;", (self, a) => self ["mDescriptor"])
 				.Method ("transact", ParcelArgs, (self, a) => self.Call ("onTransact", ParcelArgs, a))
 				.Method ("onTransact", ParcelArgs, (self, a) => false);
@@ -45,8 +45,8 @@ namespace StandIn {
 				.Method ("<init>", "()V", (self, a) => null)
 				.Static ("addService", "(Ljava/lang/String;Landroid/os/IBinder;)V", (self, a) => AddService (a [0], a [1]))
 				.Static ("addService", "(Ljava/lang/String;Landroid/os/IBinder;Z)V", (self, a) => AddService (a [0], a [1]))
-				.Static ("getService", "(Ljava/lang/String;)Landroid/os/IBinder;", (self, a) => GetService (Text (a [0])))
-				.Static ("checkService", "(Ljava/lang/String;)Landroid/os/IBinder;", (self, a) => GetService (Text (a [0])))
+				.Static ("getService", "(Ljava/lang/String;)Landroid/os/IBinder;", (self, a) => GetService (JavaLibrary.Text (a [0])))
+				.Static ("checkService", "(Ljava/lang/String;)Landroid/os/IBinder;", (self, a) => GetService (JavaLibrary.Text (a [0])))
 				.Static ("listServices", "()[Ljava/lang/String;", (self, a) => {
 					lock (services)
 						return JavaValue.Array ("[Ljava/lang/String;", services.Keys.Select (JavaValue.String).ToArray<object> ());
@@ -63,11 +63,6 @@ namespace StandIn {
 			return (JavaObject) JavaVM.FindClass ("android/os/Parcel").CallStatic ("obtain", "()Landroid/os/Parcel;");
 		}
 
-		static string Text (object javaString)
-		{
-			return (string) ((JavaObject) javaString)?.Value;
-		}
-
 		static JavaObject Remote (JavaObject proxy)
 		{
 			return (JavaObject) proxy ["mRemote"];
@@ -76,7 +71,7 @@ namespace StandIn {
 		public static object AddService (object name, object binder)
 		{
 			lock (services)
-				services [Text (name)] = (JavaObject) binder;
+				services [JavaLibrary.Text (name)] = (JavaObject) binder;
 			return null;
 		}
 

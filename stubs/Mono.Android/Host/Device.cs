@@ -28,7 +28,7 @@ namespace StandIn {
 			JavaVM.DefineClass ("device/service/PermissionController", "android/os/IPermissionController$Stub")
 				.Method ("checkPermission", "(Ljava/lang/String;II)Z", (self, a) => {
 					lock (Granted)
-						return Granted.TryGetValue ((int) a [2], out var permissions) && permissions.Contains (Text (a [0]));
+						return Granted.TryGetValue ((int) a [2], out var permissions) && permissions.Contains (JavaLibrary.Text (a [0]));
 				});
 		}
 
@@ -39,11 +39,6 @@ namespace StandIn {
 			Binders.AddService (JavaValue.String ("device"), JavaLibrary.New ("device/service/DeviceService"));
 			Binders.AddService (JavaValue.String ("power"), JavaLibrary.New ("device/service/PowerManagerService"));
 			Binders.AddService (JavaValue.String ("permission"), JavaLibrary.New ("device/service/PermissionController"));
-		}
-
-		static string Text (object javaString)
-		{
-			return (string) ((JavaObject) javaString)?.Value;
 		}
 
 		static Dictionary<string, object> State (JavaObject self)
@@ -162,7 +157,7 @@ namespace StandIn {
 				JavaVM.DefineClass ("device/scanner/ScannerService$" + receiver, "android/content/BroadcastReceiver")
 					.Method ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", (self, a) => {
 						lock (Broadcasts)
-							Broadcasts.Add (receiver + " " + Text (((JavaObject) a [1])?.Call ("getAction", "()Ljava/lang/String;")));
+							Broadcasts.Add (receiver + " " + JavaLibrary.Text (((JavaObject) a [1])?.Call ("getAction", "()Ljava/lang/String;")));
 						return null;
 					});
 		}
@@ -219,7 +214,7 @@ namespace StandIn {
 				.Method ("getMajorNumber", "()I", (self, a) => self ["majorNumber"])
 				.Static ("values", "()[Ldevice/service/DevInfoIndex$DEVICE_NAME;", (self, a) => JavaValue.Array ("[Ldevice/service/DevInfoIndex$DEVICE_NAME;", Constants ().ToArray<object> ()))
 				.Static ("valueOf", "(Ljava/lang/String;)Ldevice/service/DevInfoIndex$DEVICE_NAME;", (self, a) =>
-					Constants ().FirstOrDefault (c => Text (c ["name"]) == Text (a [0])) ?? throw new ArgumentException ("java.lang.IllegalArgumentException: No enum constant device.service.DevInfoIndex.DEVICE_NAME." + Text (a [0])));
+					Constants ().FirstOrDefault (c => JavaLibrary.Text (c ["name"]) == JavaLibrary.Text (a [0])) ?? throw new ArgumentException ("java.lang.IllegalArgumentException: No enum constant device.service.DevInfoIndex.DEVICE_NAME." + JavaLibrary.Text (a [0])));
 			for (int i = 0; i < names.Length; i++) {
 				var constant = new JavaObject (deviceName);
 				constant ["name"] = JavaValue.String (names [i]);
@@ -232,7 +227,6 @@ namespace StandIn {
 
 		static void DefinePower ()
 		{
-			var locks = "wakeLocks";
 			var power = JavaVM.DefineClass ("device/service/PowerManagerService", "android/os/IPowerManager$Stub");
 			foreach (var m in JavaVM.FindClass ("android/os/IPowerManager").Methods.Values.Where (m => m.Name != "asBinder"))
 				power.Method (m.Name, m.Signature, (self, a) => State (self) [m.Name] = a.Length == 1 ? a [0] : a);
@@ -240,7 +234,7 @@ namespace StandIn {
 				.Method ("<init>", "()V", (self, a) => {
 					JavaVM.CallNonvirtual (self, JavaVM.FindClass ("android/os/IPowerManager$Stub"), "<init>", "()V", a);
 					State (self) ["screenOn"] = true;
-					return State (self) [locks] = new Dictionary<JavaObject, object[]> ();
+					return State (self) ["wakeLocks"] = new Dictionary<JavaObject, object[]> ();
 				})
 				.Method ("isScreenOn", "()Z", (self, a) => State (self) ["screenOn"])
 				.Method ("goToSleep", "(JI)V", (self, a) => State (self) ["screenOn"] = false)
@@ -249,20 +243,25 @@ namespace StandIn {
 					lock (Properties)
 						return Properties.GetValueOrDefault ("WakeLockLevelSupported[" + a [0] + "]") is true;
 				})
-				.Method ("acquireWakeLock", "(Landroid/os/IBinder;ILjava/lang/String;Landroid/os/WorkSource;)V", (self, a) => ((Dictionary<JavaObject, object[]>) State (self) [locks]) [(JavaObject) a [0]] = a)
-				.Method ("releaseWakeLock", "(Landroid/os/IBinder;I)V", (self, a) => ((Dictionary<JavaObject, object[]>) State (self) [locks]).Remove ((JavaObject) a [0]))
+				.Method ("acquireWakeLock", "(Landroid/os/IBinder;ILjava/lang/String;Landroid/os/WorkSource;)V", (self, a) => HeldWakeLocks (self) [(JavaObject) a [0]] = a)
+				.Method ("releaseWakeLock", "(Landroid/os/IBinder;I)V", (self, a) => HeldWakeLocks (self).Remove ((JavaObject) a [0]))
 				.Method ("updateWakeLockWorkSource", "(Landroid/os/IBinder;Landroid/os/WorkSource;)V", (self, a) => {
-					if (((Dictionary<JavaObject, object[]>) State (self) [locks]).TryGetValue ((JavaObject) a [0], out var held))
+					if (HeldWakeLocks (self).TryGetValue ((JavaObject) a [0], out var held))
 						held [3] = a [1];
 					return null;
 				});
 		}
 
+		// The wake locks a power manager holds: the arguments of acquireWakeLock by their binder.
+		static Dictionary<JavaObject, object[]> HeldWakeLocks (JavaObject power)
+		{
+			return (Dictionary<JavaObject, object[]>) State (power) ["wakeLocks"];
+		}
+
 		// The tags of the wake locks the device's power manager holds.
 		public static string[] WakeLocks ()
 		{
-			var power = (JavaObject) Binders.Service ("power");
-			return ((Dictionary<JavaObject, object[]>) State (power) ["wakeLocks"]).Values.Select (held => Text (held [2])).ToArray ();
+			return HeldWakeLocks (Binders.Service ("power")).Values.Select (held => JavaLibrary.Text (held [2])).ToArray ();
 		}
 	}
 }

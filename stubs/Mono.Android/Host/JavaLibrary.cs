@@ -95,6 +95,12 @@ namespace StandIn {
 				.Method ("readByteArray", "([B)V", (self, a) => { CopyInto (Data (self).Read (), a [0]); return null; });
 		}
 
+		// The text of a java.lang.String.
+		public static string Text (object javaString)
+		{
+			return (string) ((JavaObject) javaString)?.Value;
+		}
+
 		public static ParcelData Data (JavaObject parcel)
 		{
 			return (ParcelData) parcel.Value;
