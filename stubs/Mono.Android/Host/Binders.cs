@@ -186,14 +186,20 @@ namespace StandIn {
 			}
 		}
 
+		// The class of an object type "Lname;"; null for a primitive or an array.
+		static JavaClass ClassOf (string type)
+		{
+			return type [0] == 'L' ? JavaVM.FindClass (type.Substring (1, type.Length - 2)) : null;
+		}
+
 		static bool IsParcelable (string type)
 		{
-			return type [0] == 'L' && JavaVM.FindClass (type.Substring (1, type.Length - 2)).IsAssignableTo (JavaVM.FindClass ("android/os/Parcelable"));
+			return ClassOf (type)?.IsAssignableTo (JavaVM.FindClass ("android/os/Parcelable")) == true;
 		}
 
 		static bool IsInterface (string type, out JavaClass klass)
 		{
-			klass = type [0] == 'L' ? JavaVM.FindClass (type.Substring (1, type.Length - 2)) : null;
+			klass = ClassOf (type);
 			return klass != null && klass.IsInterface && klass.IsAssignableTo (JavaVM.FindClass ("android/os/IInterface"));
 		}
 
@@ -225,13 +231,22 @@ namespace StandIn {
 				return JavaVM.FindClass (klass.Name + "$Stub").CallStatic ("asInterface", "(Landroid/os/IBinder;)L" + klass.Name + ";", parcel.Read ());
 			if (!IsParcelable (type))
 				return parcel.Read ();
+			var flat = ReadFlat (parcel);
+			if (flat == null)
+				return null;
+			var creator = (JavaObject) ClassOf (type).Statics ["CREATOR"];
+			return creator.Call ("createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", flat);
+		}
+
+		// A parcelable as WriteArgument wrote it: its own parcel, read from the start, or null for none.
+		static JavaObject ReadFlat (ParcelData parcel)
+		{
 			bool present = (bool) parcel.Read ();
 			var flat = (JavaObject) parcel.Read ();
 			if (!present)
 				return null;
-			var creator = (JavaObject) JavaVM.FindClass (type.Substring (1, type.Length - 2)).Statics ["CREATOR"];
 			JavaLibrary.Data (flat).Position = 0;
-			return creator.Call ("createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", flat);
+			return flat;
 		}
 
 		static void CopyBack (ParcelData parcel, string type, object argument)
@@ -240,12 +255,9 @@ namespace StandIn {
 				JavaLibrary.CopyInto (parcel.Read (), argument);
 				return;
 			}
-			bool present = (bool) parcel.Read ();
-			var flat = (JavaObject) parcel.Read ();
-			if (present && argument is JavaObject o) {
-				JavaLibrary.Data (flat).Position = 0;
+			var flat = ReadFlat (parcel);
+			if (flat != null && argument is JavaObject o)
 				o.Call ("readFromParcel", "(Landroid/os/Parcel;)V", flat);
-			}
 		}
 	}
 }

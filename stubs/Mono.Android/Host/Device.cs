@@ -65,11 +65,7 @@ namespace StandIn {
 
 		static int CopyImage (object buffer)
 		{
-			var image = Image ();
-			var target = (byte[]) ((JavaObject) buffer).Value;
-			int count = Math.Min (image.Length, target.Length);
-			Array.Copy (image, target, count);
-			return count;
+			return JavaLibrary.CopyInto (Image (), (byte[]) ((JavaObject) buffer).Value);
 		}
 
 		static void DefineScanner ()

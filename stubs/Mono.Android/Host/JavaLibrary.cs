@@ -114,7 +114,15 @@ namespace StandIn {
 		public static void CopyInto (object from, object to)
 		{
 			if (from is JavaObject f && to is JavaObject t)
-				Array.Copy ((Array) f.Value, (Array) t.Value, Math.Min (((Array) f.Value).Length, ((Array) t.Value).Length));
+				CopyInto ((Array) f.Value, (Array) t.Value);
+		}
+
+		// Copies what fits of one array into the other; returns how many elements it copied.
+		public static int CopyInto (Array from, Array to)
+		{
+			int count = Math.Min (from.Length, to.Length);
+			Array.Copy (from, to, count);
+			return count;
 		}
 
 		public static JavaObject New (string className, string signature = "()V", params object[] args)

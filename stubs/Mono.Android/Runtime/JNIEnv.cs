@@ -83,7 +83,7 @@ namespace Android.Runtime {
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
 		{
-			return (string) JavaVM.Object (value)?.Value;
+			return StandIn.JavaLibrary.Text (JavaVM.Object (value));
 		}
 
 		// Arrays
@@ -109,14 +109,12 @@ namespace Android.Runtime {
 
 		public static void CopyArray (IntPtr src, byte[] dest)
 		{
-			var items = (byte[]) JavaVM.NonNull (src).Value;
-			Array.Copy (items, dest, Math.Min (items.Length, dest.Length));
+			StandIn.JavaLibrary.CopyInto ((byte[]) JavaVM.NonNull (src).Value, dest);
 		}
 
 		public static void CopyArray (byte[] src, IntPtr dest)
 		{
-			var items = (byte[]) JavaVM.NonNull (dest).Value;
-			Array.Copy (src, items, Math.Min (items.Length, src.Length));
+			StandIn.JavaLibrary.CopyInto (src, (byte[]) JavaVM.NonNull (dest).Value);
 		}
 
 		// Fields
