@@ -33,11 +33,11 @@ namespace StandIn {
 				.Method ("queryLocalInterface", "(Ljava/lang/String;)Landroid/os/IInterface;", (self, a) => null)
 				.Method ("getInterfaceDescriptor", "()Ljava/lang/String;", (self, a) => Remote (self).Call ("getInterfaceDescriptor", "()Ljava/lang/String;"))
 				.Method ("transact", ParcelArgs, (self, a) => {
-					var data = Cross ((JavaObject) a [1]);
-					var reply = Cross (null);
+					var data = Obtain ();
+					var reply = Obtain ();
+					Cross ((JavaObject) a [1], data);
 					var handled = Remote (self).Call ("transact", ParcelArgs, a [0], data, reply, a [3]);
-					foreach (var item in JavaLibrary.Data (reply).Items)
-						JavaLibrary.Data ((JavaObject) a [2]).Write (ProxyFor (item));
+					Cross (reply, (JavaObject) a [2]);
 					return handled;
 				});
 
@@ -88,14 +88,11 @@ namespace StandIn {
 				return ProxyFor (services.GetValueOrDefault (name));
 		}
 
-		// A parcel for the other process, whose local binders become proxy binders.
-		static JavaObject Cross (JavaObject parcel)
+		// Writes a parcel's items into a parcel of the other process, whose local binders become proxy binders.
+		static void Cross (JavaObject from, JavaObject to)
 		{
-			var copy = Obtain ();
-			if (parcel != null)
-				foreach (var item in JavaLibrary.Data (parcel).Items)
-					JavaLibrary.Data (copy).Write (ProxyFor (item));
-			return copy;
+			foreach (var item in JavaLibrary.Data (from).Items)
+				JavaLibrary.Data (to).Write (ProxyFor (item));
 		}
 
 		// One proxy binder for each local binder; anything else stays as it is.
