@@ -141,7 +141,7 @@ namespace StandIn {
 					var r = methods [code];
 					var data = JavaLibrary.Data ((JavaObject) a [1]);
 					var reply = JavaLibrary.Data ((JavaObject) a [2]);
-					if ((string) ((JavaObject) data.Read ()).Value != descriptor)
+					if (JavaLibrary.Text (data.Read ()) != descriptor)
 						throw new InvalidOperationException ("java.lang.SecurityException: Binder invocation to an incorrect interface");
 					var types = Signature.Parameters (r.Signature);
 					var args = types.Select (t => ReadArgument (data, t)).ToArray ();
